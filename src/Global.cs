@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public static class Global {
+	public static GameObject Station;
+	public static GameObject Player;
+}
